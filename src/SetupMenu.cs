@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Kuldvillak_Master
+{
+    public partial class SetupMenu : Form
+    {
+        /// <summary>
+        /// Each entry holds the adder controls of one topic row.
+        /// </summary>
+        List<QuestionAdder[]> TopicOfQuestions = new List<QuestionAdder[]>();
+        List<Theme> TO = new List<Theme>();
+        PlayerAdder[] PA;
+        public SetupMenu()
+        {
+            InitializeComponent();
+        }
+
+        #region For top row of questions making
+        private void NUMD_QuestionRow_ValueChanged(object sender, EventArgs e)
+        {
+            flowLayoutPanel1.Controls.Clear();
+            // Only 4 to 6 questions per row are accepted. Other values leave the panel empty.
+            if (((int)NUMD_QuestionRow.Value <= 6) && ((int)NUMD_QuestionRow.Value >= 4))
+            {
+                QuestionAdder[] QA = new QuestionAdder[(int)NUMD_QuestionRow.Value];
+                for (int i = 0; i < QA.Length; i++)
+                {
+                    QA[i] = new QuestionAdder();
+                    TopicOfQuestions.Add(QA);
+                    GBX_Title1.Text = $"Teemad Protsendiga: {number}%";
+                    flowLayoutPanel1.Controls.Add(QA[i]);
+                }
+            }
+            else
+            {
+                return;
+            }
+        }
+        #endregion
+
+
+        #region For adding participating players
+        private void NUMD_PlayerCount_ValueChanged(object sender, EventArgs e)
+        {
+            flowLayoutPanel2.Controls.Clear();
+            // Only 2 to 7 players are accepted. Other values leave the panel empty.
+            if (((int)NUMD_PlayerCount.Value <= 7) && ((int)NUMD_PlayerCount.Value >= 2))
+            {
+                PA = new PlayerAdder[(int)NUMD_PlayerCount.Value];
+                for (int i = 0; i < PA.Length; i++)
+                {
+                    PA[i] = new PlayerAdder();
+
+
+                    GBX_Title.Text = "Mängijate Arv: " + flowLayoutPanel2.Controls.Count;
+                    flowLayoutPanel2.Controls.Add(PA[i]);
+                }
+            }
+            else 
+            {
+                return;
+            }
+        }
+
+        #endregion
+
+        int number = 0;
+        private void B_StartGame_Click(object sender, EventArgs e)
+        {
+            // Totals restart on every attempt, so a failed try does not carry points over.
+            number = 0;
+            int TopicCount = 0;
+            int QuestionCount = 0;
+            try
+            {
+                for (int i = 0; i < TopicOfQuestions.Count; i++)
+                {
+                    TopicCount++;
+                    Theme SingleTheme = new Theme();
+                    // The topic name is read from the title of the first adder in the row.
+                    SingleTheme.Topic = TopicOfQuestions[i][0].SumTextQA;
+                    SingleTheme.Questions = new List<Question>();
+                    for (int j = 0; j < TopicOfQuestions[i].Length; j++)
+                    {
+                        QuestionCount++;
+                        Question SingleQuestion= new Question();
+                        if (QuestionCount % ((int)NUMD_QuestionRow.Value) != 0)
+                        {
+                            SingleQuestion.Text = TopicOfQuestions[i][j].QuestionTextQA;
+                        }
+                        else
+                        {
+                            SingleQuestion.Text = ((QuestionAdder)sender).QuestionTextQA;
+                        }
+                        // Points are the entered sum divided by 100 and rounded to even. For
+                        // example "250" gives 2, "350" gives 4, and "120" gives 1. Non-numeric
+                        // text throws and is reported below.
+                        int output = (int)Math.Round(0.01 * Convert.ToInt32(TopicOfQuestions[i][j].SumTextQA));
+                        SingleQuestion.Points = output;
+                        number += output;
+                        SingleTheme.Questions.Add(SingleQuestion);
+                    }
+                    TO.Add(SingleTheme);
+                }
+
+                // Every player row must be confirmed before the totals are checked.
+                for (int n = 0; n < PA.Length; n++)
+                {
+                    if (PA[n].Confirmed == true)
+                    {
+                    }
+                    else
+                    {
+                        throw new Exception("Player name hasn't been confirmed ");
+                    }
+                }
+                // The rounded points of all questions must add up to exactly 150.
+                if (number != 150)
+                {
+                    throw new Exception("Percentage isn't 100!!");
+                }
+                else if (!((int)NUMD_QuestionRow.Value <= 6 && (int)NUMD_QuestionRow.Value >= 4) || !((int)NUMD_PlayerCount.Value <= 7 && (int)NUMD_PlayerCount.Value >= 2))
+                {
+                    throw new Exception("Proceed to next step!");
+                }
+                else if (NUMD_QuestionRow.Enabled == true || NUMD_PlayerCount.Enabled == true)
+                {
+                    throw new Exception("Proceed to next step!");
+                }
+                else 
+                {
+                    MyData tobeSerialized = new MyData();
+                    tobeSerialized.Themes = TO;
+                }
+            }
+            catch (Exception ex)
+            {
+
+                MessageBox.Show(ex.Message);
+            }
+        }
+    }
+}
