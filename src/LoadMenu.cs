@@ -38,6 +38,7 @@ namespace Kuldvillak_Master
                 }
                 //Allow m2ngu start
                 B_StartGame.Enabled = true;
+                GBX_Title.Enabled = true;
             }
 
             SSL_FilePath.Text = OpenFBD.SelectedPath;
@@ -173,6 +174,7 @@ namespace Kuldvillak_Master
                 // earlier list selection.
                 LBX_Files.Items.Clear();
                 B_StartGame.Enabled = true;
+                GBX_Title.Enabled = true;
                 SSL_SelectedPath.Text = OpenFD.FileName;
                 L_ShowContents.Text = File.ReadAllText(OpenFD.FileName);
             }

@@ -21,6 +21,7 @@ namespace Kuldvillak_Master
         private void NUMD_QuestionRow_ValueChanged(object sender, EventArgs e)
         {
             flowLayoutPanel1.Controls.Clear();
+            TopicOfQuestions.Clear();
             // Only 4 to 6 questions per row are accepted. Other values leave the panel empty.
             if (((int)NUMD_QuestionRow.Value <= 6) && ((int)NUMD_QuestionRow.Value >= 4))
             {
@@ -28,10 +29,10 @@ namespace Kuldvillak_Master
                 for (int i = 0; i < QA.Length; i++)
                 {
                     QA[i] = new QuestionAdder();
-                    TopicOfQuestions.Add(QA);
                     GBX_Title1.Text = $"Teemad Protsendiga: {number}%";
                     flowLayoutPanel1.Controls.Add(QA[i]);
                 }
+                TopicOfQuestions.Add(QA);
             }
             else
             {
@@ -66,11 +67,21 @@ namespace Kuldvillak_Master
 
         #endregion
 
+        /// <summary>
+        /// The next step: both counts are fixed, which Start requires.
+        /// </summary>
+        private void B_NextStep_Click(object sender, EventArgs e)
+        {
+            NUMD_QuestionRow.Enabled = false;
+            NUMD_PlayerCount.Enabled = false;
+        }
+
         int number = 0;
         private void B_StartGame_Click(object sender, EventArgs e)
         {
             // Totals restart on every attempt, so a failed try does not carry points over.
             number = 0;
+            TO = new List<Theme>();
             int TopicCount = 0;
             int QuestionCount = 0;
             try
@@ -86,14 +97,7 @@ namespace Kuldvillak_Master
                     {
                         QuestionCount++;
                         Question SingleQuestion= new Question();
-                        if (QuestionCount % ((int)NUMD_QuestionRow.Value) != 0)
-                        {
-                            SingleQuestion.Text = TopicOfQuestions[i][j].QuestionTextQA;
-                        }
-                        else
-                        {
-                            SingleQuestion.Text = ((QuestionAdder)sender).QuestionTextQA;
-                        }
+                        SingleQuestion.Text = TopicOfQuestions[i][j].QuestionTextQA;
                         // Points are the entered sum divided by 100 and rounded to even. For
                         // example "250" gives 2, "350" gives 4, and "120" gives 1. Non-numeric
                         // text throws and is reported below.
@@ -133,6 +137,16 @@ namespace Kuldvillak_Master
                 {
                     MyData tobeSerialized = new MyData();
                     tobeSerialized.Themes = TO;
+                    tobeSerialized.Players = new List<Player>();
+                    foreach (PlayerAdder player in PA)
+                    {
+                        tobeSerialized.Players.Add(new Player(player.PlayerName));
+                    }
+                    Form toGameMenu = new GameMenu();
+                    ((GameMenu)toGameMenu).GameInfo = tobeSerialized;
+                    this.Hide();
+                    toGameMenu.FormClosed += (s, args) => Close();
+                    toGameMenu.Show();
                 }
             }
             catch (Exception ex)
