@@ -88,7 +88,7 @@ namespace Kuldvillak_Master.Tests
         {
             string path = Path.Combine(Folder, "mang.ini");
             File.WriteAllText(path, "[Topic0]\nTopicText=Ajalugu\nQuestion0=Millal?\nSum0=" + firstSum +
-                "\nQuestion1=Kes?\nSum1=200\n\n[Topic1]\nTopicText=Loodus\nQuestion0=Mis puu?\nSum0=300\n");
+                "\nQuestion1=Kes?\nSum1=200\n\n[Topic1]\nTopicText = Loodus\nQuestion0=Mis puu?\nSum0=300\n");
             return path;
         }
 
