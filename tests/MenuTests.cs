@@ -154,6 +154,9 @@ namespace Kuldvillak_Master.Tests
             Assert.Equal(new[] { "Mari", "Jaan" }, game.GameInfo.Players.Select(p => p.PlayerName));
             Assert.Contains("    100 - Millal?", Find<ListBox>(game, "LBX_Questions").Items.Cast<string>());
             Assert.Equal(new[] { "Mari", "Jaan" }, Find<ListBox>(game, "LBX_Players").Items.Cast<string>());
+
+            game.Close();
+            Assert.True(menu.IsDisposed);
         }
 
         [Theory]
