@@ -53,9 +53,9 @@ namespace Kuldvillak_Master
             try
             {
 
-                // The full path is the first entry whose text contains the shown file name.
-                L_ShowContents.Text = File.ReadAllText(files.FirstOrDefault(x => x.Contains(LBX_Files.SelectedItem.ToString())));
-                SSL_SelectedPath.Text = files.FirstOrDefault(x => x.Contains(LBX_Files.SelectedItem.ToString()));
+                // The full path is the first entry whose file name is the shown name.
+                L_ShowContents.Text = File.ReadAllText(files.FirstOrDefault(x => Path.GetFileName(x) == LBX_Files.SelectedItem.ToString()));
+                SSL_SelectedPath.Text = files.FirstOrDefault(x => Path.GetFileName(x) == LBX_Files.SelectedItem.ToString());
             }
             catch (Exception ex)
             {
@@ -151,8 +151,8 @@ namespace Kuldvillak_Master
             Q.Disposed += new EventHandler(PA_Disposed);
             for (int i = 0; i < count; i++)
             {
-                GBX_Title.Text = "Mängijate Arv: " + flowLayoutPanel1.Controls.Count;
                 flowLayoutPanel1.Controls.Add(Q);
+                GBX_Title.Text = "Mängijate Arv: " + flowLayoutPanel1.Controls.Count;
             }
         }
 

@@ -36,7 +36,7 @@ namespace Kuldvillak_Master
             TBX_Sum.Dispose();
             L_Question.Text = TBX_Question.Text;
             ToolTip ToolTip1 = new ToolTip();
-            ToolTip1.SetToolTip(this.TBX_Question, this.TBX_Question.Text);
+            ToolTip1.SetToolTip(this.L_Question, this.TBX_Question.Text);
             TBX_Question.Dispose();
             B_Confirm.Dispose();
             // The box collapses to the title and question label once the inputs are gone.

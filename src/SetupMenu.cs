@@ -11,7 +11,7 @@ namespace Kuldvillak_Master
         /// </summary>
         List<QuestionAdder[]> TopicOfQuestions = new List<QuestionAdder[]>();
         List<Theme> TO = new List<Theme>();
-        PlayerAdder[] PA;
+        PlayerAdder[] PA = new PlayerAdder[0];
         public SetupMenu()
         {
             InitializeComponent();
@@ -21,6 +21,7 @@ namespace Kuldvillak_Master
         private void NUMD_QuestionRow_ValueChanged(object sender, EventArgs e)
         {
             flowLayoutPanel1.Controls.Clear();
+            TopicOfQuestions.ForEach(row => Array.ForEach(row, adder => adder.Dispose()));
             TopicOfQuestions.Clear();
             // Only 4 to 6 questions per row are accepted. Other values leave the panel empty.
             if (((int)NUMD_QuestionRow.Value <= 6) && ((int)NUMD_QuestionRow.Value >= 4))
@@ -46,6 +47,7 @@ namespace Kuldvillak_Master
         private void NUMD_PlayerCount_ValueChanged(object sender, EventArgs e)
         {
             flowLayoutPanel2.Controls.Clear();
+            Array.ForEach(PA, adder => adder.Dispose());
             // Only 2 to 7 players are accepted. Other values leave the panel empty.
             if (((int)NUMD_PlayerCount.Value <= 7) && ((int)NUMD_PlayerCount.Value >= 2))
             {
@@ -55,8 +57,8 @@ namespace Kuldvillak_Master
                     PA[i] = new PlayerAdder();
 
 
-                    GBX_Title.Text = "Mängijate Arv: " + flowLayoutPanel2.Controls.Count;
                     flowLayoutPanel2.Controls.Add(PA[i]);
+                    GBX_Title.Text = "Mängijate Arv: " + flowLayoutPanel2.Controls.Count;
                 }
             }
             else 
