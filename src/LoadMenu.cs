@@ -123,8 +123,8 @@ namespace Kuldvillak_Master
                         throw new Exception("Player name hasn't been confirmed");
                     }
                 }
-                Form toGameMenu = new GameMenu();
-                ((GameMenu)toGameMenu).GameInfo = tobeSerialized;
+                GameMenu toGameMenu = new GameMenu();
+                toGameMenu.GameInfo = tobeSerialized;
 
                 // This form is hidden, not closed. Closing the game screen closes it in turn,
                 // which closes the hidden forms behind it.

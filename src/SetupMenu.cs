@@ -144,8 +144,8 @@ namespace Kuldvillak_Master
                     {
                         tobeSerialized.Players.Add(new Player(player.PlayerName));
                     }
-                    Form toGameMenu = new GameMenu();
-                    ((GameMenu)toGameMenu).GameInfo = tobeSerialized;
+                    GameMenu toGameMenu = new GameMenu();
+                    toGameMenu.GameInfo = tobeSerialized;
                     this.Hide();
                     toGameMenu.FormClosed += (s, args) => Close();
                     toGameMenu.Show();
