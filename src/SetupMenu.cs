@@ -84,20 +84,16 @@ namespace Kuldvillak_Master
             // Totals restart on every attempt, so a failed try does not carry points over.
             number = 0;
             TO = new List<Theme>();
-            int TopicCount = 0;
-            int QuestionCount = 0;
             try
             {
                 for (int i = 0; i < TopicOfQuestions.Count; i++)
                 {
-                    TopicCount++;
                     Theme SingleTheme = new Theme();
                     // The topic name is read from the title of the first adder in the row.
                     SingleTheme.Topic = TopicOfQuestions[i][0].SumTextQA;
                     SingleTheme.Questions = new List<Question>();
                     for (int j = 0; j < TopicOfQuestions[i].Length; j++)
                     {
-                        QuestionCount++;
                         Question SingleQuestion= new Question();
                         SingleQuestion.Text = TopicOfQuestions[i][j].QuestionTextQA;
                         // Points are the entered sum divided by 100 and rounded to even. For
