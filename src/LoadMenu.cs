@@ -66,20 +66,20 @@ namespace Kuldvillak_Master
 
         private void B_Back_Click(object sender, EventArgs e)
         {
-            Form pLayerSetup = new MainMenu();
+            Form toMainMenu = new MainMenu();
             this.Hide();
-            pLayerSetup.FormClosed += (s, args) => Close();
-            pLayerSetup.Show();
+            toMainMenu.FormClosed += (s, args) => Close();
+            toMainMenu.Show();
         }
 
         private void B_StartGame_Click(object sender, EventArgs e)
         {
-            MyData tobeSerialized = new MyData();
-            tobeSerialized.Themes=new List<Theme>(); 
-            tobeSerialized.Players = new List<Player>();
+            MyData gameInfo = new MyData();
+            gameInfo.Themes=new List<Theme>(); 
+            gameInfo.Players = new List<Player>();
             // The source file is whatever path the status bar shows last, from the list selection
             // or the file dialog.
-            var output = new IniFile(SSL_SelectedPath.Text);
+            var gameFile = new IniFile(SSL_SelectedPath.Text);
             string line;
             int tl = 0;
             try
@@ -87,24 +87,24 @@ namespace Kuldvillak_Master
                 // Expected layout: sections Topic0, Topic1, … each with TopicText, and keys
                 // Question0/Sum0, Question1/Sum1, …. Reading stops at the first topic or question
                 // whose text is empty.
-                while (!string.IsNullOrEmpty(line = output.Read("TopicText", "Topic" + tl.ToString())))
+                while (!string.IsNullOrEmpty(line = gameFile.Read("TopicText", "Topic" + tl.ToString())))
                 {
                     Theme newtopic = new Theme();
                     newtopic.Topic = line;
                     newtopic.Questions = new List<Question>();
                     int ql = 0;
 
-                    while (!string.IsNullOrEmpty(line = output.Read("Question" + ql.ToString(),"Topic"+ tl.ToString())))
+                    while (!string.IsNullOrEmpty(line = gameFile.Read("Question" + ql.ToString(),"Topic"+ tl.ToString())))
                     {
                         Question newquestion = new Question();
                         newquestion.Text = line;
                         // A sum that is not a whole number throws here. The catch below reports it
                         // and the game is not started.
-                        newquestion.Points = Convert.ToInt32(output.Read("Sum" + ql.ToString(), "Topic" + tl.ToString()));
+                        newquestion.Points = Convert.ToInt32(gameFile.Read("Sum" + ql.ToString(), "Topic" + tl.ToString()));
                         newtopic.Questions.Add(newquestion);
                         ql++;
                     }
-                    tobeSerialized.Themes.Add(newtopic);
+                    gameInfo.Themes.Add(newtopic);
                     tl++;
 
                 }
@@ -116,7 +116,7 @@ namespace Kuldvillak_Master
 
                     if (player.Confirmed == true)
                     {
-                        tobeSerialized.Players.Add(new Player(player.PlayerName));
+                        gameInfo.Players.Add(new Player(player.PlayerName));
                     }
                     else
                     {
@@ -124,7 +124,7 @@ namespace Kuldvillak_Master
                     }
                 }
                 GameMenu toGameMenu = new GameMenu();
-                toGameMenu.GameInfo = tobeSerialized;
+                toGameMenu.GameInfo = gameInfo;
 
                 // This form is hidden, not closed. Closing the game screen closes it in turn,
                 // which closes the hidden forms behind it.
@@ -144,14 +144,14 @@ namespace Kuldvillak_Master
         private void B_AddPlayer_Click(object sender, EventArgs e)
         {
             count += 1;
-            PlayerAdder Q = new PlayerAdder();
-            PlayerList.Add(Q);
+            PlayerAdder newPlayer = new PlayerAdder();
+            PlayerList.Add(newPlayer);
             // Disposing the row removes it from PlayerList and refreshes the player count in the
             // title.
-            Q.Disposed += new EventHandler(PA_Disposed);
+            newPlayer.Disposed += new EventHandler(PA_Disposed);
             for (int i = 0; i < count; i++)
             {
-                flowLayoutPanel1.Controls.Add(Q);
+                flowLayoutPanel1.Controls.Add(newPlayer);
                 GBX_Title.Text = "Mängijate Arv: " + flowLayoutPanel1.Controls.Count;
             }
         }
