@@ -10,7 +10,7 @@ namespace Kuldvillak_Master
         /// Each entry holds the adder controls of one topic row.
         /// </summary>
         List<QuestionAdder[]> TopicOfQuestions = new List<QuestionAdder[]>();
-        List<Theme> TO = new List<Theme>();
+        List<Theme> Themes = new List<Theme>();
         PlayerAdder[] PA = new PlayerAdder[0];
         public SetupMenu()
         {
@@ -30,7 +30,7 @@ namespace Kuldvillak_Master
                 for (int i = 0; i < QA.Length; i++)
                 {
                     QA[i] = new QuestionAdder();
-                    GBX_Title1.Text = $"Teemad Protsendiga: {number}%";
+                    GBX_Title1.Text = $"Teemad Protsendiga: {totalPoints}%";
                     flowLayoutPanel1.Controls.Add(QA[i]);
                 }
                 TopicOfQuestions.Add(QA);
@@ -78,12 +78,12 @@ namespace Kuldvillak_Master
             NUMD_PlayerCount.Enabled = false;
         }
 
-        int number = 0;
+        int totalPoints = 0;
         private void B_StartGame_Click(object sender, EventArgs e)
         {
             // Totals restart on every attempt, so a failed try does not carry points over.
-            number = 0;
-            TO = new List<Theme>();
+            totalPoints = 0;
+            Themes = new List<Theme>();
             try
             {
                 for (int i = 0; i < TopicOfQuestions.Count; i++)
@@ -99,12 +99,12 @@ namespace Kuldvillak_Master
                         // Points are the entered sum divided by 100 and rounded to even. For
                         // example "250" gives 2, "350" gives 4, and "120" gives 1. Non-numeric
                         // text throws and is reported below.
-                        int output = (int)Math.Round(0.01 * Convert.ToInt32(TopicOfQuestions[i][j].SumTextQA));
-                        SingleQuestion.Points = output;
-                        number += output;
+                        int points = (int)Math.Round(0.01 * Convert.ToInt32(TopicOfQuestions[i][j].SumTextQA));
+                        SingleQuestion.Points = points;
+                        totalPoints += points;
                         SingleTheme.Questions.Add(SingleQuestion);
                     }
-                    TO.Add(SingleTheme);
+                    Themes.Add(SingleTheme);
                 }
 
                 // Every player row must be confirmed before the totals are checked.
@@ -119,7 +119,7 @@ namespace Kuldvillak_Master
                     }
                 }
                 // The rounded points of all questions must add up to exactly 150.
-                if (number != 150)
+                if (totalPoints != 150)
                 {
                     throw new Exception("Percentage isn't 100!!");
                 }
@@ -133,15 +133,15 @@ namespace Kuldvillak_Master
                 }
                 else 
                 {
-                    MyData tobeSerialized = new MyData();
-                    tobeSerialized.Themes = TO;
-                    tobeSerialized.Players = new List<Player>();
+                    MyData gameInfo = new MyData();
+                    gameInfo.Themes = Themes;
+                    gameInfo.Players = new List<Player>();
                     foreach (PlayerAdder player in PA)
                     {
-                        tobeSerialized.Players.Add(new Player(player.PlayerName));
+                        gameInfo.Players.Add(new Player(player.PlayerName));
                     }
                     GameMenu toGameMenu = new GameMenu();
-                    toGameMenu.GameInfo = tobeSerialized;
+                    toGameMenu.GameInfo = gameInfo;
                     this.Hide();
                     toGameMenu.FormClosed += (s, args) => Close();
                     toGameMenu.Show();
